@@ -411,8 +411,7 @@ namespace DrabeZo.Config
 		{
 			get
 			{
-				bool result = Convert.ToBoolean(DrabeZo.Tool.UserConfigureHelper.GetRegistryKeyValue(UserRegPath, "IsEnableCleaningReminders"));
-				return result;
+				return Convert.ToBoolean(DrabeZo.Tool.UserConfigureHelper.GetRegistryKeyValue(UserRegPath, "IsEnableCleaningReminders"));
 			}
 			set
 			{
@@ -546,8 +545,7 @@ namespace DrabeZo.Config
 		{
 			get
 			{
-				var lenovoLogin = DrabeZo.Tool.UserConfigureHelper.GetRegistryKeyValue(FunctionRegPath, "IsLenovoLogin");
-				return Convert.ToBoolean(lenovoLogin);
+				return Convert.ToBoolean(DrabeZo.Tool.UserConfigureHelper.GetRegistryKeyValue(FunctionRegPath, "IsLenovoLogin"));
 			}
 			set
 			{
