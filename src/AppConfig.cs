@@ -62,7 +62,7 @@ namespace DrabeZo.Config
 		public static string UserRegPath = "HKEY_CURRENT_USER\\Software\\TorlaVex\\DrabeZo\\User";
 
 		/// <summary>
-		/// Defines the functionRegPath
+		/// Defines the FunctionRegPath
 		/// </summary>
 		public static string FunctionRegPath = "HKEY_CURRENT_USER\\Software\\TorlaVex\\DrabeZo\\Function";
 
@@ -615,10 +615,10 @@ namespace DrabeZo.Config
 		{
 			get
 			{
-				var reuslt = DrabeZo.Tool.UserConfigureHelper.GetRegistryKeyValue(UserRegPath, "IsOpenDrainage");
+				var result = DrabeZo.Tool.UserConfigureHelper.GetRegistryKeyValue(UserRegPath, "IsOpenDrainage");
 				// Unlike the other flags, a missing value defaults to true and is written back, so
 				// this option starts on.
-				if (reuslt == null)
+				if (result == null)
 				{
 					DrabeZo.Tool.UserConfigureHelper.SetRegistryKey(UserRegPath, "IsOpenDrainage", true);
 					return true;
